@@ -13,7 +13,7 @@ public class FlashingColor : MonoBehaviour
         if (Time.time > rate)
         {
             // Toggles once per second: rate moves from 1 to 2, 3 and so on.
-            this.flag = !!this.flag ? false : true;
+            this.flag = !this.flag;
             this.rate = this.rate + 1;
         }
     }
