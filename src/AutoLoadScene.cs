@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 using UnityEngine.SceneManagement;
 
 [Serializable]
@@ -16,9 +15,7 @@ public class AutoLoadScene : MonoBehaviour
     {
         // A null name is not equal to string.Empty, so it goes to LoadScene.
         if (loadSceneName == string.Empty)
-            Debug.Log((object) RuntimeServices.op_Addition(RuntimeServices.op_Addition(
-                        "Not set LoadScene! (",
-                        SceneManager.GetActiveScene().name),")"));
+            Debug.Log("Not set LoadScene! (" + SceneManager.GetActiveScene().name + ")");
         else
             SceneManager.LoadScene(loadSceneName);
     }

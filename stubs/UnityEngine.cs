@@ -1,4 +1,4 @@
-// Plain stand-in for Unity's engine and Boo's runtime: only what the scripts call.
+// Plain stand-in for Unity's engine: only what the scripts call.
 namespace UnityEngine
 {
     public class MonoBehaviour
@@ -39,13 +39,5 @@ namespace UnityEngine.SceneManagement
         private static Scene active;
         public static Scene GetActiveScene() => active;
         public static void LoadScene(string sceneName) => active.name = sceneName;
-    }
-}
-
-namespace Boo.Lang.Runtime
-{
-    public static class RuntimeServices
-    {
-        public static string op_Addition(string lhs, string rhs) => lhs + rhs;
     }
 }
